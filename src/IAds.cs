@@ -1,0 +1,6 @@
+public interface IAds
+{
+    void LoadAds();
+    void ShowAds();
+    bool IsAviableIntersitial();
+}

@@ -1,0 +1,8 @@
+public enum NetworkType
+{
+    Facebook,
+    Airpush,
+    UnityAd,
+    ChartBoost,
+    StartaApp
+}
