@@ -40,6 +40,10 @@ public class N_FacebookAds : IAds
         {
             return;
         }
+        if (_facebookAd != null)
+        {
+            _facebookAd.Dispose();
+        }
         _facebookAd = new InterstitialAd(AdsConfig.FacebookAdID);
         _facebookAd.Register(_gameobject);
         _facebookAd.InterstitialAdDidLoad = delegate ()

@@ -34,8 +34,12 @@ public class N_FacebookAds_Banner : IAds_Banner
 
     public void LoadAds()
     {
-        // Each load replaces the previous AdView reference. LoadAds must run before ShowAds, since
+        // Each load disposes and replaces the previous AdView. LoadAds must run before ShowAds, since
         // adView is null until then.
+        if (adView != null)
+        {
+            adView.Dispose();
+        }
         adView = new AdView(AdsConfig.FacebookBannerID, AdSize.BANNER_HEIGHT_50);
         adView.Register(_gameobject);
         currentAdViewPosition = AdPosition.CUSTOM;

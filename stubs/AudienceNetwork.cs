@@ -70,6 +70,10 @@ namespace AudienceNetwork
         {
             Debug.Log("Interstitial shown: " + placementId);
         }
+
+        public void Dispose()
+        {
+        }
     }
 
     public class AdView
@@ -97,6 +101,11 @@ namespace AudienceNetwork
         public void Show(double y)
         {
             Debug.Log("Banner shown at " + y + ": " + placementId);
+        }
+
+        public void Dispose()
+        {
+            Debug.Log("Banner disposed: " + placementId);
         }
     }
 }

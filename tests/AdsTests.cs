@@ -59,7 +59,7 @@ public class AdsTests
         Assert.Contains("Banner shown at 100", Output(banner.ShowAds));
         Assert.False(banner.IsAviableIntersitial());
         AdsConfig.FacebookBannerID = "";
-        banner.LoadAds();
+        Assert.Contains("Banner disposed", Output(banner.LoadAds));
         Assert.False(banner.IsAviableIntersitial());
         AdsConfig.FacebookBannerID = id;
     }
