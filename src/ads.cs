@@ -3,31 +3,31 @@ using UnityEngine;
 public class ads : MonoBehaviour {
 
     public GameObject pause;
-    bool once1;
-    bool once2;
+    bool canShow;
+    bool canLoad;
 
     // Use this for initialization
     void Start () {
         // Both start true, so the first frame runs whichever branch matches the pause state.
-        once1 = true;
-        once2 = true;
+        canShow = true;
+        canLoad = true;
     }
 	
 	// Update is called once per frame
 	void Update () {
 
         // The paired flags make show run once per entry into pause and load once per exit.
-        if (pause.activeSelf && once1)
+        if (pause.activeSelf && canShow)
         {
             show();
-            once1 = false;
-            once2 = true;
+            canShow = false;
+            canLoad = true;
         }
-        if (!pause.activeSelf && once2)
+        if (!pause.activeSelf && canLoad)
         {
             load();
-            once2 = false;
-            once1 = true;
+            canLoad = false;
+            canShow = true;
         }
     }
 
