@@ -2,13 +2,13 @@ using UnityEngine;
 
 public class anim : MonoBehaviour {
 
-    Animator anim1;
+    Animator animator;
 
     // Use this for initialization
     void Start()
     {
         // Null if this GameObject has no Animator.
-        anim1 = GetComponent<Animator>();
+        animator = GetComponent<Animator>();
     }
 
     // Update is called once per frame

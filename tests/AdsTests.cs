@@ -92,8 +92,8 @@ public class AdsTests
         anim without = new GameObject("Empty").AddComponent<anim>();
         Call(withAnimator, "Start");
         Call(without, "Start");
-        FieldInfo anim1 = typeof(anim).GetField("anim1", BindingFlags.Instance | BindingFlags.NonPublic);
-        Assert.Same(animator, anim1.GetValue(withAnimator));
-        Assert.Null(anim1.GetValue(without));
+        FieldInfo field = typeof(anim).GetField("animator", BindingFlags.Instance | BindingFlags.NonPublic);
+        Assert.Same(animator, field.GetValue(withAnimator));
+        Assert.Null(field.GetValue(without));
     }
 }
